@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 特殊显示项
+/// </summary>
+public class SpecialShowItem : MonoBehaviour
+{
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+/// <summary>
+/// 场景选择
+/// </summary>
+public class _SceneSelect : MonoBehaviour
+{
+    public _LevelSelect levelSelect;
+    public List<_SceneButton> sceneButtons = new List<_SceneButton>();
+    public _SceneButton nowButton;
+
+    void Start()
+    {
+        for (int i = 0; i < sceneButtons.Count; i++)
+        {
+            Main.Sington().GetGameDate().TryGetCustom(Main.Sington().GetKeysBySchema("SceneData")[i], out sceneButtons[i].data);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// Game Data Editor replacement: the base of every record.
+namespace GameDataEditor;
+
+public class GDERecord
+{
+    public string Key;
+}
