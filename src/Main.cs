@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using GameDataEditor;
 
@@ -9,7 +8,7 @@ public class Main
 {
     static Main instance = new Main();
     UserData userData = new UserData();
-    GDEData gameData = new GDEData(AppContext.BaseDirectory + "GameData.json");
+    GDEData gameData = new GDEData(System.AppContext.BaseDirectory + "GameData.json");
 
     public static Main Sington()
     {

@@ -12,9 +12,10 @@ public class _SceneSelect : MonoBehaviour
 
     void Start()
     {
+        List<string> keys = Main.Sington().GetKeysBySchema("SceneData");
         for (int i = 0; i < sceneButtons.Count; i++)
         {
-            Main.Sington().GetGameDate().TryGetCustom(Main.Sington().GetKeysBySchema("SceneData")[i], out sceneButtons[i].data);
+            Main.Sington().GetGameDate().TryGetCustom(keys[i], out sceneButtons[i].data);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts, the start and the tests call.
+// Stand-in for the Unity engine: only the members that this project calls.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
