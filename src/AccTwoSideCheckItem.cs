@@ -30,7 +30,7 @@ public class AccTwoSideCheckItem : MonoBehaviour
             {
                 // Only colliders tagged Player change the shared flag; the zone entered last
                 // decides it.
-                AccDecControl.isAcc = (accType == CheckType.ACC ? true : false);
+                AccDecControl.isAcc = accType == CheckType.ACC;
             }
         }
     }
