@@ -37,8 +37,8 @@ public class _LevelSelect : MonoBehaviour
 
         // Keeps only LevelData keys whose belongscene matches the scene button chosen in
         // sceneSelect.
-        List<string> keylist = Main.Sington().GetKeysBySchema("LevelData");
-        foreach (string key in keylist)
+        List<string> allKeys = Main.Sington().GetKeysBySchema("LevelData");
+        foreach (string key in allKeys)
         {
             GameDataEditor.GDELevelDataData nowdata;
             Main.Sington().GetGameDate().TryGetCustom(key, out nowdata);
