@@ -8,6 +8,7 @@ namespace GameDataEditor;
 
 public class GDEData
 {
+    static JsonSerializerOptions options = new() { IncludeFields = true };
     JsonObject root;
 
     public GDEData(string path) => root = JsonNode.Parse(System.IO.File.ReadAllText(path)).AsObject();
@@ -16,7 +17,7 @@ public class GDEData
 
     public bool TryGetCustom<T>(string key, out T data) where T : GDERecord
     {
-        data = root.Select(p => p.Value[key]?.Deserialize<T>(new JsonSerializerOptions { IncludeFields = true })).FirstOrDefault(d => d != null);
+        data = root.Select(p => p.Value[key]?.Deserialize<T>(options)).FirstOrDefault(d => d != null);
         data?.Key = key;
         return data != null;
     }
